@@ -2,8 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.ComponentModel;
 using System.Windows.Forms;
-using System.Windows.Forms.Design;
-using Microsoft.Win32;
 namespace AxDISTAUTOVUEXLib
 {
     [DesignTimeVisible(true)]
