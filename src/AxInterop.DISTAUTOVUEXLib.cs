@@ -23,7 +23,7 @@ namespace AxDISTAUTOVUEXLib
                 throw new InvalidActiveXStateException("SetSrc", ActiveXInvokeKind.MethodInvoke);
             // Calls go through the interface fetched in AttachInterfaces; until that cast succeeds
             // the field stays null and the guard above throws instead.
-            ocx.SetSrc( @lpFile);
+            ocx.SetSrc(lpFile);
         }
         public virtual void AboutBox()
         {
